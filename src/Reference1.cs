@@ -1200,4 +1200,355 @@ namespace FC12SamlExample.FC12Service
         public class CustomFeaturesType : global::System.Collections.Generic.List<FC12SamlExample.FC12Service.LicenseCustomFeature> {
         }
     }
+    
+    /// <summary>
+    /// Describes a file.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="File", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class File {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string Name { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public byte[] Bytes { get; set; }
+    }
+    
+    /// <summary>
+    /// Describes a project.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Project", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class Project {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string Name { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string Guid { get; set; }
+    }
+    
+    /// <summary>
+    /// Describes a batch type.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="BatchType", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class BatchType {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string Name { get; set; }
+    }
+    
+    /// <summary>
+    /// Describes a document definition.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Template", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class Template {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string Name { get; set; }
+    }
+    
+    /// <summary>
+    /// Describes a processing stage; Id is its external ID.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ProcessingStage", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class ProcessingStage {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string Name { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int Type { get; set; }
+    }
+    
+    /// <summary>
+    /// Describes a user role.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Role", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class Role {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string Name { get; set; }
+    }
+    
+    /// <summary>
+    /// A named registration parameter of a batch or document.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="RegistrationProperty", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class RegistrationProperty {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string Name { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string Value { get; set; }
+    }
+    
+    /// <summary>
+    /// Describes a batch; CreationDate is a FILETIME.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Batch", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class Batch {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string Name { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int ProjectId { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public int BatchTypeId { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public int Priority { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string Description { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public properties Properties { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public long CreationDate { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public int DocumentsCount { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        public int PagesCount { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public int StageExternalId { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        public int OwnerId { get; set; }
+    }
+    
+    /// <summary>
+    /// Describes a document and its pages.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Document", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class Document {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int BatchId { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int Priority { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public properties Properties { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public PagesType Pages { get; set; }
+        
+        [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="Document.PagesType", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="Page")]
+        public class PagesType : global::System.Collections.Generic.List<Page> {
+        }
+    }
+    
+    /// <summary>
+    /// Describes a user.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="User", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class User {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string Login { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string Name { get; set; }
+    }
+    
+    /// <summary>
+    /// Identifies the current user.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="UserIdentity", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class UserIdentity {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int UserId { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string Login { get; set; }
+    }
+    
+    /// <summary>
+    /// Counts the tasks a user has closed.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="UserStatistics", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class UserStatistics {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int UserId { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int TasksCount { get; set; }
+    }
+    
+    /// <summary>
+    /// Describes a server request.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ServerRequest", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class ServerRequest {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int Type { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int Status { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public int BatchId { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public int TaskId { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public int SessionId { get; set; }
+    }
+    
+    /// <summary>
+    /// Counts the available tasks of a stage.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Queue", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class Queue {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int StageExternalId { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int TasksCount { get; set; }
+    }
+    
+    /// <summary>
+    /// A custom license capability.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="LicenseCustomFeature", Namespace="urn:http://www.abbyy.com/FlexiCapture")]
+    public class LicenseCustomFeature {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string Name { get; set; }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string Value { get; set; }
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="templateIds", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="int")]
+    public class templateIds : global::System.Collections.Generic.List<int> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="batchTypeIds", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="int")]
+    public class batchTypeIds : global::System.Collections.Generic.List<int> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="stageTypes", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="int")]
+    public class stageTypes : global::System.Collections.Generic.List<int> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="stageExtIds", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="int")]
+    public class stageExtIds : global::System.Collections.Generic.List<int> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="stageIds", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="int")]
+    public class stageIds : global::System.Collections.Generic.List<int> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="docIds", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="int")]
+    public class docIds : global::System.Collections.Generic.List<int> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="roleIds", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="int")]
+    public class roleIds : global::System.Collections.Generic.List<int> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="fileNames", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="string")]
+    public class fileNames : global::System.Collections.Generic.List<string> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="projects", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="Project")]
+    public class projects : global::System.Collections.Generic.List<Project> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="batchTypes", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="BatchType")]
+    public class batchTypes : global::System.Collections.Generic.List<BatchType> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="templates", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="Template")]
+    public class templates : global::System.Collections.Generic.List<Template> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="stages", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="ProcessingStage")]
+    public class stages : global::System.Collections.Generic.List<ProcessingStage> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="roles", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="Role")]
+    public class roles : global::System.Collections.Generic.List<Role> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="batches", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="Batch")]
+    public class batches : global::System.Collections.Generic.List<Batch> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="documents", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="Document")]
+    public class documents : global::System.Collections.Generic.List<Document> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="properties", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="RegistrationProperty")]
+    public class properties : global::System.Collections.Generic.List<RegistrationProperty> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="filterRegParams", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="RegistrationProperty")]
+    public class filterRegParams : global::System.Collections.Generic.List<RegistrationProperty> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="records", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="LogRecord")]
+    public class records : global::System.Collections.Generic.List<LogRecord> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="requests", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="ServerRequest")]
+    public class requests : global::System.Collections.Generic.List<ServerRequest> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="queueInfo", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="Queue")]
+    public class queueInfo : global::System.Collections.Generic.List<Queue> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="TaskList", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="Task")]
+    public class TaskList : global::System.Collections.Generic.List<Task> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="TaskDocumentList", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="Document")]
+    public class TaskDocumentList : global::System.Collections.Generic.List<Document> {
+    }
+    
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="UserList", Namespace="urn:http://www.abbyy.com/FlexiCapture", ItemName="User")]
+    public class UserList : global::System.Collections.Generic.List<User> {
+    }
 }
