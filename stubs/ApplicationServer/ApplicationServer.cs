@@ -21,7 +21,6 @@ namespace FC12SamlExample.Stubs {
             public int Id, UserId, RoleType, CurrentTaskId;
         }
 
-        readonly string login;
         readonly User me;
         int lastId = 1000;
         readonly List<Session> sessions = new List<Session>();
@@ -53,7 +52,6 @@ namespace FC12SamlExample.Stubs {
         /// login, who stands for the signed-in user, and one more. Every user has every role.
         /// </summary>
         public ApplicationServer(string login) {
-            this.login = login;
             me = new User { Id = NextId(), Login = login, Name = login };
             allUsers.Add(me);
             allUsers.Add(new User { Id = NextId(), Login = "operator", Name = "Operator" });
