@@ -36,8 +36,8 @@ namespace FC12SamlExample.Example {
                 foreach (var document in client.GetDocuments(session, batchId)) {
                     foreach (var fileName in client.GetDocumentResultsList(session, batchId, document.Id)) {
                         var result = client.LoadDocumentResult(session, batchId, document.Id, fileName);
-                        System.IO.File.WriteAllBytes(result.Name, result.Bytes);
-                        Console.WriteLine("Document {0} ({1} page(s)): wrote {2}", document.Id, document.Pages.Count, result.Name);
+                        System.IO.File.WriteAllBytes(Path.GetFileName(result.Name), result.Bytes);
+                        Console.WriteLine("Document {0} ({1} page(s)): wrote {2}", document.Id, document.Pages.Count, Path.GetFileName(result.Name));
                     }
                 }
             } finally {

@@ -338,6 +338,7 @@ namespace FC12SamlExample.Stubs {
             SessionOf(sessionId);
             var document = DocumentsOf(batchId).FirstOrDefault(d => d.Id == itemId);
             if (document != null) {
+                if (previousItemId != 0) Find(DocumentsOf(batchId), d => d.Id == previousItemId && d.Id != itemId, "item", previousItemId);
                 allDocuments.Remove(document);
                 InsertAfter(allDocuments, document, previousItemId, d => d.Id);
                 return;
@@ -345,6 +346,7 @@ namespace FC12SamlExample.Stubs {
             var from = Find(DocumentsOf(batchId), d => d.Pages.Any(p => p.Id == itemId), "item", itemId);
             var to = DocumentOf(batchId, newParentId);
             var page = from.Pages.First(p => p.Id == itemId);
+            if (previousItemId != 0) Find(to.Pages, p => p.Id == previousItemId && p.Id != itemId, "item", previousItemId);
             from.Pages.Remove(page);
             InsertAfter(to.Pages, page, previousItemId, p => p.Id);
             Renumber(from);
@@ -563,7 +565,10 @@ namespace FC12SamlExample.Stubs {
             return TakeFirst(sessionId, Available(sessionId, projectId, onlyPrivateBatches).Where(t => stageIds.Contains(t.StageExternalId)));
         }
 
-        public int GetCurrentTask(int sessionId) => SessionOf(sessionId).CurrentTaskId;
+        public int GetCurrentTask(int sessionId) {
+            var session = SessionOf(sessionId);
+            return allTasks.Any(t => t.Id == session.CurrentTaskId && t.Status == Taken) ? session.CurrentTaskId : 0;
+        }
 
         public void CloseTask(int sessionId, int taskId, int stageType) {
             var userId = SessionOf(sessionId).UserId;

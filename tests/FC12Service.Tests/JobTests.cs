@@ -130,6 +130,8 @@ namespace FC12SamlExample.Tests {
             Assert.Equal(page, client.GetDocument(session, batchId, first).Pages[1].Id);
             client.MoveBatchItem(session, batchId, first, 0, second);
             Assert.Equal(new[] { second, first }, client.GetDocuments(session, batchId).Select(d => d.Id));
+            Assert.ThrowsAny<FaultException>(() => client.MoveBatchItem(session, batchId, first, 0, -1));
+            Assert.ThrowsAny<FaultException>(() => client.MoveBatchItem(session, batchId, page, first, page));
             client.SetDocumentProperties(session, batchId, second, new properties { new RegistrationProperty { Name = "Kind", Value = "Invoice" } });
             client.SetDocumentPriority(session, batchId, second, 4);
             var document = client.GetDocument(session, batchId, second);
@@ -221,6 +223,7 @@ namespace FC12SamlExample.Tests {
             Assert.Equal(stage.Id, info.StageExternalId);
             Assert.Equal(9, info.Priority);
             client.CloseTask(session, task, stage.Type);
+            Assert.Equal(0, client.GetCurrentTask(session));
             Assert.Equal(0, client.GetTask(session, projectId, stage.Type, false, false));
         }
 
